@@ -20,6 +20,6 @@ public class Health : MonoBehaviour
 
     public void UpdateHealthUI()
     {
-        healthBar.fillAmount = (float)health / 100f;
+        healthBar.fillAmount = health / 100f;
     }
 }

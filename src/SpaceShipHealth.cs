@@ -53,7 +53,7 @@ public class SpaceShipHealth : Health
     public void UpdateRepairUI()
     {
         // Maps 0–100 onto fillAmount's 0–1 range, so a status of 30 fills the bar to 0.3.
-        repairBar.fillAmount = (float)status / 100f;
+        repairBar.fillAmount = status / 100f;
     }
 
     void Update()
